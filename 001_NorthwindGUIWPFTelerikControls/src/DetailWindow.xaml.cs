@@ -1,7 +1,6 @@
 using System.Windows.Controls;
 using NorthwindGUI.Data;
 using NorthwindGUI.WPF.Base;
-using Telerik.Windows.Automation.Peers;
 using Telerik.Windows.Controls;
 
 namespace NorthwindGUI.WPF.TelerikControls
