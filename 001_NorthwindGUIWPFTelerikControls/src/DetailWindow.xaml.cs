@@ -1,3 +1,4 @@
+using System.Windows;
 using System.Windows.Controls;
 using NorthwindGUI.Data;
 using NorthwindGUI.WPF.Base;
@@ -22,6 +23,14 @@ namespace NorthwindGUI.WPF.TelerikControls
         public DetailWindow(NorthwindModel model, Order order) : this()
         {
             this.DataContext = new DetailWindowViewModel{Model = model, Order = order};
+        }
+
+        private void EditButton_Click(object sender, RoutedEventArgs e)
+        {
+            // The edit window gets this window's model and order, so edits land in the shared order.
+            var viewModel = (DetailWindowViewModel)this.DataContext;
+            var window = new DataFormWindow(viewModel.Model, viewModel.Order);
+            window.Show();
         }
     }
 }

@@ -4,6 +4,8 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Data;
 using System.Windows.Markup;
 using Telerik.Windows;
 using Telerik.Windows.Data;
@@ -131,6 +133,43 @@ namespace Telerik.Windows.Controls
         public void Clear()
         {
             _grid.Items.Filter = null;
+        }
+    }
+
+    /// <summary>
+    /// Shows a label and a text box for each public property of CurrentItem; the text boxes write
+    /// back into the item where the property can be written and the form is not read-only.
+    /// </summary>
+    public class RadDataForm : ContentControl
+    {
+        public static readonly DependencyProperty CurrentItemProperty = DependencyProperty.Register(
+            nameof(CurrentItem), typeof(object), typeof(RadDataForm),
+            new PropertyMetadata((d, e) => ((RadDataForm)d).ShowCurrentItem()));
+
+        public object CurrentItem
+        {
+            get => this.GetValue(CurrentItemProperty);
+            set => this.SetValue(CurrentItemProperty, value);
+        }
+
+        public bool IsReadOnly { get; set; }
+
+        private void ShowCurrentItem()
+        {
+            var fields = new UniformGrid { Columns = 2 };
+            foreach (var property in this.CurrentItem?.GetType().GetProperties() ?? [])
+            {
+                var editable = property.CanWrite && !this.IsReadOnly;
+                var textBox = new TextBox { IsReadOnly = !editable };
+                textBox.SetBinding(TextBox.TextProperty, new Binding(property.Name)
+                {
+                    Source = this.CurrentItem,
+                    Mode = editable ? BindingMode.TwoWay : BindingMode.OneWay
+                });
+                fields.Children.Add(new Label { Content = property.Name });
+                fields.Children.Add(textBox);
+            }
+            this.Content = fields;
         }
     }
 
