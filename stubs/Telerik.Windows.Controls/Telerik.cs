@@ -59,6 +59,9 @@ namespace Telerik.Windows.Controls
     {
         public RadGridView()
         {
+            // Read-only, so the grid has no new-item row: SelectedItem is a row or null, and no
+            // edit is open when the filter changes.
+            this.IsReadOnly = true;
             this.Columns = new RadGridViewColumns(this);
         }
 
