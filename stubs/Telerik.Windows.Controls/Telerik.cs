@@ -139,6 +139,12 @@ namespace Telerik.Windows.Controls
         }
     }
 
+    public class FilterDescriptor
+    {
+        public FilterOperator Operator { get; set; }
+        public object Value { get; set; }
+    }
+
     /// <summary>
     /// Shows a label and a text box for each public property of CurrentItem; the text boxes write
     /// back into the item where the property can be written and the form is not read-only.
@@ -174,11 +180,5 @@ namespace Telerik.Windows.Controls
             }
             this.Content = fields;
         }
-    }
-
-    public class FilterDescriptor
-    {
-        public FilterOperator Operator { get; set; }
-        public object Value { get; set; }
     }
 }
